@@ -11,10 +11,11 @@ namespace gethwid
         public string PegarHWID()
         {
             // Cria um objeto ManagementObjectSearcher para procurar os discos lógicos
-            ManagementObjectSearcher search = new ManagementObjectSearcher("SELECT * FROM win32_logicaldisk");
+            using ManagementObjectSearcher search = new ManagementObjectSearcher("SELECT * FROM win32_logicaldisk");
 
             // Loop através dos resultados da consulta
-            foreach (ManagementObject obj in search.Get())
+            using ManagementObjectCollection results = search.Get();
+            foreach (ManagementObject obj in results)
             {
                 // Verifica se o campo VolumeSerialNumber está presente no objeto
                 if (obj["VolumeSerialNumber"] != null)

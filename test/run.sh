@@ -1,5 +1,5 @@
 #!/bin/bash
-# The one test, as root: with two ext4 images mounted in turn, the program prints the first one's UUID.
+# As root: with two ext4 images mounted, the program must print the first one's UUID.
 cd "$(dirname "$0")/.." && dotnet build src -nologo -v q || exit 1
 dir=$(mktemp -d) a=$(cat /proc/sys/kernel/random/uuid) b=$(cat /proc/sys/kernel/random/uuid)
 trap 'umount "$dir/$a" "$dir/$b"; rm -rf "$dir"' EXIT
